@@ -8,7 +8,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
     /// <summary>
     /// Summary description for BalanceBill.
     /// </summary>
-    public class BalanceBill : Daltedor.ZALNEBEX.Utility.ZALNEBEXSerializeBase
+    public class BalanceBill : ZALNEBEXSerializeBase
     {
         #region Properties
 

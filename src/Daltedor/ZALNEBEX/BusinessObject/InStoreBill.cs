@@ -381,13 +381,13 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         /// <returns></returns>
         public static string FormatString(string str, int len)
         {
-            // Longer strings are cut to len characters starting after the first one; shorter ones
-            // get trailing zeros. With len 6, "0000000000" becomes "000000".
+            // Longer strings are cut to their first len characters; shorter ones get trailing
+            // zeros. With len 6, "0000000000" becomes "000000".
             if (str.Length != len)
             {
                 if (str.Length > len)
                 {
-                    str = str.Substring(1, len);
+                    str = str.Substring(0, len);
                 }
                 else
                 {
@@ -441,12 +441,12 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 
                 if (quantity <= 10000)
                 {
-                    amount = amount + quantity * chargeItemCache["0201010103"].FeeRate ?? 0;
+                    amount = amount + quantity * (chargeItemCache["0201010103"].FeeRate ?? 0);
                 }
                 else
                 {
-                    amount = amount + 10000 * chargeItemCache["0201010103"].FeeRate ?? 0;
-                    amount = amount + (quantity - 10000) * chargeItemCache["0201010104"].FeeRate ?? 0;
+                    amount = amount + 10000 * (chargeItemCache["0201010103"].FeeRate ?? 0);
+                    amount = amount + (quantity - 10000) * (chargeItemCache["0201010104"].FeeRate ?? 0);
                 }
             }
             else if (chargeItem.ID == "020401")//其他服务费
@@ -454,7 +454,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                 // First unit is charged at the 02040101 rate and each further unit at the 02040102
                 // rate; quantity 3 gives one 02040101 plus two 02040102.
                 amount = chargeItemCache["02040101"].FeeRate ?? 0;
-                amount = amount + (--quantity) * chargeItemCache["02040102"].FeeRate ?? 0;
+                amount = amount + (--quantity) * (chargeItemCache["02040102"].FeeRate ?? 0);
 
             }
             else

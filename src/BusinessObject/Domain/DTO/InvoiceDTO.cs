@@ -1,0 +1,9 @@
+namespace BusinessObject.Domain.DTO
+{
+    /// <summary>
+    /// Invoice of a customer, listed in CustomerDTO.Invoices.
+    /// </summary>
+    public class InvoiceDTO
+    {
+    }
+}

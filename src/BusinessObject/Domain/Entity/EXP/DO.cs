@@ -1,0 +1,9 @@
+namespace BusinessObject.Domain.Entity.EXP
+{
+    /// <summary>
+    /// Delivery order that DOItems lines belong to.
+    /// </summary>
+    public class DO
+    {
+    }
+}

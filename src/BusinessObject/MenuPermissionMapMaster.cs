@@ -1,0 +1,9 @@
+namespace BusinessObject
+{
+    /// <summary>
+    /// Menu permission granted to a role or user (RoleMaster, UserMaster).
+    /// </summary>
+    public class MenuPermissionMapMaster
+    {
+    }
+}
