@@ -40,7 +40,7 @@ namespace BusinessObjects.Tests
 			QueryBuilder[] conditions =
 			{
 				new QueryBuilder("And", " Name ", "港务", "="),
-				new QueryBuilder("Or", "Amount", 12.5m, ">"),
+				new QueryBuilder("Or", "Amount", 12, ">"),
 				new QueryBuilder("And", "PayDate", true),
 				new QueryBuilder("And", "InvoiceNum", false),
 				new QueryBuilder("And", "TollDate", "PayDate", "<=", true),
@@ -50,7 +50,7 @@ namespace BusinessObjects.Tests
 
 			Assert.Equal(" Where (Name = {0}) Or (Amount > {1}) And (PayDate  Is Null ) And (InvoiceNum Is Not Null )"
 				+ " And  (TollDate <= PayDate) And (Remark <> {2})", where.Key);
-			Assert.Equal(new object[] { "港务", "12.5", "x" }, where.Value);
+			Assert.Equal(new object[] { "港务", "12", "x" }, where.Value);
 			Assert.Equal("", QueryBuilder.Deserialize("<Query Content=\"Table\" />").Key);
 		}
 

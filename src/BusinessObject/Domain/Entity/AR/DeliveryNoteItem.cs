@@ -1,5 +1,3 @@
-using System.ComponentModel.DataAnnotations;
-
 namespace BusinessObject.Domain.Entity.AR
 {
     /// <summary>
@@ -8,7 +6,6 @@ namespace BusinessObject.Domain.Entity.AR
     public class DeliveryNoteItem
     {
         public int DeliveryNoteID { get; set; }
-        [Key]
         public int DetailID { get; set; }
         public int InvoiceID { get; set; }
         public bool IsGT { get; set; }
