@@ -74,6 +74,7 @@ namespace BusinessObjects.Tests
 
 			ProductItem[] items = { new ProductItem { ID = id, ItemName = "Bolt", Kind = "Part" }, new ProductItem { ItemName = "Nut" } };
 			Assert.Equal(new[] { "Bolt", "Nut" }, items.AsQueryable().Select(ProductItemDTO.SELECT).Select(d => d.ItemName));
+			Assert.Equal(id, items.AsQueryable().Select(ProductItemDTO.SELECT).First().ID);
 
 			ProductItemDetail[] details = { new ProductItemDetail { ID = id, ProductItemID = id, UOMID = id, UOM = new BusinessObject.Domain.PostgresEntity.UOM.UOM() }, new ProductItemDetail() };
 			List<ProductItemDetailDTO> detailDtos = details.AsQueryable().Select(ProductItemDetailDTO.SELECT).ToList();

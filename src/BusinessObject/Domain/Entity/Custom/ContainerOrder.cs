@@ -21,9 +21,8 @@ namespace BusinessObject.Domain.Entity.Custom
         public string Size { get; set; }
         public int? Qty { get; set; }
         public int? ServiceTypeID { get; set; }
-        /// <summary>
-        /// Keyed on the JobOrderID column, which this class does not declare as a property.
-        /// </summary>
+        public int? JobOrderID { get; set; }
+
         [ForeignKey("JobOrderID")]
         public virtual JobOrder JobOrder { get; set; }
 

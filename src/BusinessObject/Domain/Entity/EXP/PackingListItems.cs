@@ -26,7 +26,8 @@ namespace BusinessObject.Domain.Entity.EXP
         /// </summary>
         public int PackingListID { get; set; }       
         /// <summary>
-        /// The key is nullable. It is also used as the foreign key by the three navigations below.
+        /// The key is nullable. The three line navigations below join to it through their
+        /// PackingListItemID.
         /// </summary>
         [Key]
         public int? ItemID { get; set; }
@@ -84,22 +85,22 @@ namespace BusinessObject.Domain.Entity.EXP
         public int? AreaID2 { get; set; }
 
         /// <summary>
-        /// PlanningSPKItems, DOItems and SP2Items are all joined on ItemID, so each of them
-        /// resolves against this item's own key value.
+        /// PlanningSPKItems, DOItems and SP2Items are all joined on their PackingListItemID, so
+        /// each of them resolves against this item's own key value.
         /// </summary>
-        [ForeignKey("ItemID")]
+        [ForeignKey("PackingListItemID")]
         public virtual PlanningSPKItems PlanningSPKItems { get; set; }
 
         [ForeignKey("PackingListID")]
         public virtual PackingList PackingList { get; set; }
 
-        [ForeignKey("ItemID")]
+        [ForeignKey("PackingListItemID")]
         public virtual DOItems DOItems { get; set; }          
 
         [ForeignKey("CustomerID")]
         public virtual BusinessObject.Domain.Entity.AR.Customer Customer { get; set; }
 
-         [ForeignKey("ItemID")]
+         [ForeignKey("PackingListItemID")]
         public virtual SP2Items SP2Items { get; set; }
 
         /// <summary>

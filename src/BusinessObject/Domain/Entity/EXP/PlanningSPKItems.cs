@@ -21,7 +21,7 @@ namespace BusinessObject.Domain.Entity.EXP
         /// </summary>
         public int? BAID { get; set; }
         /// <summary>
-        /// This is the key, not BAID. A PackingListItems row also joins to it through its ItemID.
+        /// This is the key, not BAID. A PackingListItems row joins through PackingListItemID.
         /// </summary>
         [Key]
         public int? BAItemID { get; set; }

@@ -5,17 +5,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace BusinessObject.Domain.Entity.IC
 {
     /// <summary>
-    /// Maps to IC_UsageDetails. Only UsageID is marked as the key, so it must be unique per row
-    /// here.
+    /// Maps to IC_UsageDetails. UsageDetailID is the key; the lines of one usage share UsageID.
     /// </summary>
     [Table("IC_UsageDetails")]
     public class UsageDetail
     {
-        [Key]
         public int? UsageID { get; set; }
-        /// <summary>
-        /// Not part of the mapped key despite its name.
-        /// </summary>
+        [Key]
         public int? UsageDetailID { get; set; }
         public int? ItemID { get; set; }
         public int? Pack { get; set; }

@@ -38,11 +38,11 @@ namespace BusinessObject.Domain.PostgresEntity.DTO
     public class ProductItemDTO : BaseEntity
     {
         /// <summary>
-        /// ID is not copied, so every result carries an empty Guid; only ItemName among the data
-        /// fields is filled.
+        /// Only ItemName among the data fields is filled, beside the ID and the times.
         /// </summary>
         public static Expression<Func<ProductItem, ProductItemDTO>> SELECT = x => new ProductItemDTO
         {
+            ID = x.ID,
             CreatedTime = x.CreatedTime,
             ModifiedTime = x.ModifiedTime,
             DeletedTime = x.DeletedTime,
