@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Daltedor.ZALNEBEX.BusinessObject;
 using Xunit;
 
@@ -32,6 +33,36 @@ namespace BusinessObjects.Tests
 			Assert.Single(cache.Keys.Cast<object>());
 			cache.Clear();
 			Assert.Empty(operations.CurrentCacheState);
+		}
+
+		[Fact]
+		public void CacheItemKeepsEveryKeyUnderConcurrentWrites()
+		{
+			CacheItem<Bank> cache = new CacheItem<Bank>();
+			for (int i = 0; i < 2000; i++)
+			{
+				cache.Add("R" + i, new Bank { ID = "R" + i });
+			}
+			Thread[] threads = new Thread[4];
+			for (int t = 0; t < threads.Length; t++)
+			{
+				int first = t;
+				threads[t] = new Thread(() =>
+				{
+					for (int i = first; i < 2000; i += threads.Length)
+					{
+						cache.Add("A" + i, new Bank { ID = "A" + i });
+						cache.Remove("R" + i);
+					}
+				});
+				threads[t].Start();
+			}
+			foreach (Thread thread in threads)
+			{
+				thread.Join();
+			}
+			Assert.Equal(2000, cache.Keys.Count);
+			Assert.All(Enumerable.Range(0, 2000), i => Assert.Equal("A" + i, cache["A" + i].ID));
 		}
 
 		[Fact]

@@ -39,6 +39,13 @@ namespace BusinessObjects.Tests
 			Assert.Equal(new[] { "123", "4" }, Common.SplitInvoiceKey(key));
 			Assert.Null(Common.SplitInvoiceKey("1,2,3"));
 			Assert.Null(Common.SplitInvoiceKey(" "));
+			// Each permission is a bit of its own, so no right implies another.
+			ulong seen = 0;
+			foreach (PermissionType permission in Enum.GetValues(typeof(PermissionType)))
+			{
+				Assert.Equal(0UL, seen & (ulong)permission);
+				seen |= (ulong)permission;
+			}
 		}
 
 		private static SortedList<string, ChargeItem> Cache()

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Daltedor.ZALNEBEX.BusinessObject;
 using Xunit;
@@ -60,6 +61,7 @@ namespace BusinessObjects.Tests
 			Assert.Equal("结算05", Samples.Balance("05").ToString());
 			Assert.False(Samples.Balance("05").Equals(Samples.Balance("01")));
 			Assert.True(Samples.Track(6, 3).Equals(Samples.Track(8, 3)));
+			Assert.Single(new HashSet<InvoiceTypeTrack> { Samples.Track(6, 3), Samples.Track(8, 3) });
 			Assert.Equal("收!一般", Samples.Track(6).ToString());
 			Assert.True(new TollData { ID = "T" }.Equals(new TollData { ID = " T " }));
 			Assert.False(new TollData { ID = "T" }.Equals(null));

@@ -154,8 +154,8 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 		}
 
 		/// <summary>
-		/// Agents are equal when their IDs match, whatever the other fields hold. GetHashCode is
-		/// not overridden, so equal agents can hash apart in dictionaries.
+		/// Agents are equal when their IDs match, whatever the other fields hold; GetHashCode
+		/// follows the ID too.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -165,6 +165,11 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 			}
 
 			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			return ID == null ? 0 : ID.GetHashCode();
 		}
 	}
 }

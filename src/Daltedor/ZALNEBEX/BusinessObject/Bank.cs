@@ -115,8 +115,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 		}
 
 		/// <summary>
-		/// Equality is by ID alone, and GetHashCode is not overridden to match, so hash-based
-		/// collections may not find equal banks.
+		/// Equality is by ID alone, and GetHashCode follows the ID to match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -125,6 +124,11 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 				return true;
 			}
 			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			return ID == null ? 0 : ID.GetHashCode();
 		}
 	}
 }

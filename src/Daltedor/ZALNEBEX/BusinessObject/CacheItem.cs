@@ -154,7 +154,10 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             }
             try
             {
-                m_Cache.Remove(key);
+                lock (m_Cache.SyncRoot)
+                {
+                    m_Cache.Remove(key);
+                }
             }
             finally
             {
@@ -195,7 +198,10 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             }
             try
             {
-                m_Cache[key] = value;
+                lock (m_Cache.SyncRoot)
+                {
+                    m_Cache[key] = value;
+                }
             }
             finally
             {

@@ -444,13 +444,18 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         //        功 能: 重写Equals方法
         public override bool Equals( object obj )
         {
-            // Equality is by department code alone; GetHashCode is not overridden to match.
+            // Equality is by department code alone; GetHashCode follows it.
             if ( obj is Department && 
                 this.ID == ( obj as Department ).ID )
             {
                 return true;
             }
             return false;
+        }
+
+        public override int GetHashCode()
+        {
+            return this.ID == null ? 0 : this.ID.GetHashCode();
         }
 		#endregion 重写
 	}

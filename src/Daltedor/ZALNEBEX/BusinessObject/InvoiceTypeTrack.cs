@@ -48,7 +48,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 
         public string InvoiceTypeName
         {
-            get { return m_invoicetype.SName; }
+            get { return m_invoicetype == null ? null : m_invoicetype.SName; }
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 
         public override string ToString()
         {
-            return m_invoicetype.SName + "!" + m_Name;
+            return InvoiceTypeName + "!" + m_Name;
         }
 
         public override bool Equals(object obj)
@@ -96,6 +96,11 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             }
 
             return false;
+        }
+
+        public override int GetHashCode()
+        {
+            return m_ID.GetHashCode();
         }
     }
 }

@@ -123,5 +123,10 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 			}
 			return false;
 		}
+
+		public override int GetHashCode()
+		{
+			return ID == null ? 0 : ID.GetHashCode();
+		}
 	}
 }

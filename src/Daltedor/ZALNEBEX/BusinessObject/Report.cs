@@ -159,6 +159,11 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             }
             return false;
         }
+
+        public override int GetHashCode()
+        {
+            return HashCode.Combine(TaskID, SchemeCode, DepartmentID, Ordinal, UnitID);
+        }
     }
 
     public sealed class Report : ReportBase

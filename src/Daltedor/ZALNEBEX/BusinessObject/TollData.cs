@@ -491,8 +491,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             // as not equal. Two records with null IDs compare equal.
             try
             {
-                // Equality is by ID alone; GetHashCode is not overridden to match, so hashed
-                // collections will not treat equal records as the same key.
+                // Equality is by ID alone; GetHashCode follows the ID to match.
                 if ( this.ID == ( obj as TollData ).ID )
                 {
                     return true;
@@ -504,6 +503,11 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             {
                 return false;
             }
+        }
+
+        public override int GetHashCode()
+        {
+            return this.ID == null ? 0 : this.ID.GetHashCode();
         }
         #endregion 重写
         #region 重用的方法
