@@ -15,8 +15,7 @@ namespace BusinessObject.Domain.Util
         {
             try
             {
-                T retVal = JsonSerializer.Deserialize<T>(value);
-                return retVal;
+                return JsonSerializer.Deserialize<T>(value);
             }
             catch (Exception)
             {
@@ -29,20 +28,18 @@ namespace BusinessObject.Domain.Util
         /// </summary>
         public static ProductItem Deserialize2(string value)
         {
-            ProductItem retVal = JsonSerializer.Deserialize<ProductItem>(value);
-            return retVal;
+            return JsonSerializer.Deserialize<ProductItem>(value);
         }
 
         /// <summary>
         /// Returns null when serialization throws, so a null result means failure, not an empty
         /// object.
         /// </summary>
-        public static string Serialize<T>(T type) where T : class
+        public static string Serialize<T>(T item) where T : class
         {
             try
             {
-                string retVal = JsonSerializer.Serialize(type);
-                return retVal;
+                return JsonSerializer.Serialize(item);
             }
             catch (Exception)
             {

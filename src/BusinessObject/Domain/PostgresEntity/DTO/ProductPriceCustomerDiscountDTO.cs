@@ -7,11 +7,9 @@ namespace BusinessObject.Domain.PostgresEntity.DTO
     public class ProductPriceCustomerDiscountDTO : ProductPriceCustomerDiscount
     {
         /// <summary>
-        /// Hides the base class SELECT with "new", so code typed against
-        /// ProductPriceCustomerDiscount still gets the base projection. This one builds the DTO and
-        /// copies the Customer navigation as is.
+        /// Builds the DTO and copies the Customer navigation as is.
         /// </summary>
-        public static new Expression<Func<ProductPriceCustomerDiscount, ProductPriceCustomerDiscountDTO>> SELECT = x =>
+        public static Expression<Func<ProductPriceCustomerDiscount, ProductPriceCustomerDiscountDTO>> SELECT = x =>
         new ProductPriceCustomerDiscountDTO()
         {
             ProductPriceID = x.ProductPriceID,
