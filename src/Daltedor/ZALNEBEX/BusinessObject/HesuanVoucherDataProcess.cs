@@ -18,7 +18,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             {
                 // Balance type "05" is left to StatisticsUnIncome, and tolls already tied to an
                 // income bill are skipped. This total is not returned.
-                if (toll.BalanceType.ID == "05" || toll.IncomeBill != null)
+                if (toll.BalanceType.ID == ConstStr.BalanceType.NoBalance || toll.IncomeBill != null)
                 {
                     continue;
                 }
@@ -69,7 +69,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                     // Only tolls whose HeSuanNo is in hesuanLogList are counted, and balance type
                     // "05" is skipped. A null or empty list counts nothing, giving an empty table
                     // and totalMoney 0.
-                    if (hesuanLogList != null && hesuanLogList.Count != 0 && !string.IsNullOrEmpty(toll.HeSuanNo) && hesuanLogList.Contains(toll.HeSuanNo) && toll.BalanceType.ID != "05")
+                    if (hesuanLogList != null && hesuanLogList.Count != 0 && !string.IsNullOrEmpty(toll.HeSuanNo) && hesuanLogList.Contains(toll.HeSuanNo) && toll.BalanceType.ID != ConstStr.BalanceType.NoBalance)
                     {
                         AlreadyIncomeInfo item = lstInfo[toll.BalanceType.ID] as AlreadyIncomeInfo;
                         if (item == null)
@@ -207,7 +207,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                 // "{机构}" in the description is replaced by the row's Dept. That value is only
                 // filled when charge items were grouped by department, otherwise the placeholder
                 // becomes empty text.
-                row["Abstract"] = hesuanParam.CreditVoucherDescription.Replace("{机构}",r["Dept"].ToString());
+                row["Abstract"] = hesuanParam.CreditVoucherDescription.Replace(HesuanParameters.DeptCode,r["Dept"].ToString());
                 row["Accid"] = r["DebitAccid"];
                 row["AccName"] = r["DebitName"];
                 row["DebitMoney"] = r["ChargeItemAmount"];
@@ -456,7 +456,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             {
                 // "05" tolls are excluded here and are the only ones StatisticsUnIncome counts, so
                 // the two tables split the same tolls.
-                if (toll.BalanceType.ID == "05")
+                if (toll.BalanceType.ID == ConstStr.BalanceType.NoBalance)
                 {
                     continue;
                 }
@@ -495,7 +495,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             Hashtable lstCustomerOrAgents = new Hashtable();
             foreach (TollData toll in tolls)
             {
-                if (toll.BalanceType.ID != "05")
+                if (toll.BalanceType.ID != ConstStr.BalanceType.NoBalance)
                 {
                     continue;
                 }

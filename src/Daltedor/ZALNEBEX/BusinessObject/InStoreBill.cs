@@ -425,7 +425,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                 return amount;
             }
             //自定义简单公式
-            if (chargeItem.ID == "02010101")//居民基本信息
+            if (chargeItem.ID == ConstStr.ChargeItemCatalog.RegisterShipNg)//居民基本信息
             {
                 // Base fee is 100 below 50 units, else 200, then a per-unit rate is added: the
                 // first 10000 units at the 0201010103 rate and the rest at the 0201010104 rate.
@@ -441,20 +441,20 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 
                 if (quantity <= 10000)
                 {
-                    amount = amount + quantity * (chargeItemCache["0201010103"].FeeRate ?? 0);
+                    amount = amount + quantity * (chargeItemCache[ConstStr.ChargeItemCatalog.RegisterShipNgLessW].FeeRate ?? 0);
                 }
                 else
                 {
-                    amount = amount + 10000 * (chargeItemCache["0201010103"].FeeRate ?? 0);
-                    amount = amount + (quantity - 10000) * (chargeItemCache["0201010104"].FeeRate ?? 0);
+                    amount = amount + 10000 * (chargeItemCache[ConstStr.ChargeItemCatalog.RegisterShipNgLessW].FeeRate ?? 0);
+                    amount = amount + (quantity - 10000) * (chargeItemCache[ConstStr.ChargeItemCatalog.RegisterShipNgMoreW].FeeRate ?? 0);
                 }
             }
-            else if (chargeItem.ID == "020401")//其他服务费
+            else if (chargeItem.ID == ConstStr.ChargeItemCatalog.OilPolluteSample)//其他服务费
             {
                 // First unit is charged at the 02040101 rate and each further unit at the 02040102
                 // rate; quantity 3 gives one 02040101 plus two 02040102.
-                amount = chargeItemCache["02040101"].FeeRate ?? 0;
-                amount = amount + (--quantity) * (chargeItemCache["02040102"].FeeRate ?? 0);
+                amount = chargeItemCache[ConstStr.ChargeItemCatalog.OilPolluteSampleFirst].FeeRate ?? 0;
+                amount = amount + (--quantity) * (chargeItemCache[ConstStr.ChargeItemCatalog.OilPolluteSampleSame].FeeRate ?? 0);
 
             }
             else
