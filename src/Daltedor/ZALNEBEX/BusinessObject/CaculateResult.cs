@@ -29,8 +29,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         {
             if (result is System.Data.DataTable)
             {
-                DataTable dt = new DataTable();
-                dt = result as DataTable;
+                DataTable dt = result as DataTable;
                 // XmlSerializer cannot write a DataTable with no name, so a fixed name is set;
                 // this renames the caller's own table.
                 dt.TableName = "CaculateResult";

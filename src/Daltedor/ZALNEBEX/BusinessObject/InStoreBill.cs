@@ -151,7 +151,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                 {
                     // _str is overwritten with the resized mask, so each call starts from the
                     // previous mask length, not ten zeros.
-                    _str = Common.FormatString(_str, (int)this.InvoiceTypeTrack.NumLength);
+                    _str = Common.FormatString(_str, this.InvoiceTypeTrack.NumLength);
                     return m_BeginNo.ToString(_str);
                 }            
             }
@@ -172,7 +172,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                 }
                 else
                 {
-                    _str = Common.FormatString(_str, int.Parse(this.InvoiceTypeTrack.NumLength.ToString()));
+                    _str = Common.FormatString(_str, this.InvoiceTypeTrack.NumLength);
                     return m_EndNo.ToString(_str);
                 }
             }

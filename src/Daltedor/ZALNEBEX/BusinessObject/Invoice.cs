@@ -437,9 +437,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 		{
 			get
 			{
-				// Throws if State holds a value that InvoiceState does not define.
-				InvoiceState invoiceState = (InvoiceState) Enum.Parse(typeof(InvoiceState), m_State.ToString());
-				switch(invoiceState)
+				switch((InvoiceState)m_State)
 				{
 					case InvoiceState.Blank:
 						return "空白";
@@ -450,7 +448,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
 					case InvoiceState.Lost:
 						return "丢失";
 				}
-				// Defined states that are not in the switch give null.
+				// A State that InvoiceState does not define gives null.
 				return null;
 			}
 		}
