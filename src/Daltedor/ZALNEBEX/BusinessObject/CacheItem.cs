@@ -76,7 +76,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         {
             // Spins until the stored item's own monitor can be taken, so a read waits while
             // another thread holds that item locked.
-            T list;
+            T item;
             bool gotLock;
             while (true)
             {
@@ -84,10 +84,10 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                 {
                     if (!m_Cache.Contains(key))
                         return default(T);
-                    list = (T)m_Cache[key];
+                    item = (T)m_Cache[key];
                     // The item is tried under the list lock so the entry cannot be removed between
                     // lookup and locking.
-                    gotLock = Monitor.TryEnter(list);
+                    gotLock = Monitor.TryEnter(item);
                 }
                 if (!gotLock)
                     Thread.Sleep(0);
@@ -98,11 +98,11 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             }
             try
             {
-                return list;
+                return item;
             }
             finally
             {
-                Monitor.Exit(list);
+                Monitor.Exit(item);
             }
         }
 
@@ -134,7 +134,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         public void Remove(Object key)
         {
             // Same wait as GetData: the entry is removed only while its item's monitor is held.
-            T inner;
+            T item;
             bool gotLock;
             while (true)
             {
@@ -142,8 +142,8 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                 {
                     if (!m_Cache.Contains(key))
                         return;
-                    inner = (T)m_Cache[key];
-                    gotLock = Monitor.TryEnter(inner);
+                    item = (T)m_Cache[key];
+                    gotLock = Monitor.TryEnter(item);
                 }
                 if (!gotLock)
                     Thread.Sleep(0);
@@ -161,7 +161,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             }
             finally
             {
-                Monitor.Exit(inner);
+                Monitor.Exit(item);
             }
         }
 
@@ -172,7 +172,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         /// <param name="value"></param>
         public void Add(object key, object value)
         {
-            T queue;
+            T item;
             bool gotLock;
             while (true)
             {
@@ -184,10 +184,10 @@ namespace Daltedor.ZALNEBEX.BusinessObject
                     {
                         m_Cache[key] = value;
                     }
-                    queue = (T)m_Cache[key];
+                    item = (T)m_Cache[key];
                     // Locks the item already stored, not the new value, so a replacement waits for
                     // readers of the old one.
-                    gotLock = Monitor.TryEnter(queue);
+                    gotLock = Monitor.TryEnter(item);
                 }
                 if (!gotLock)
                     Thread.Sleep(0);
@@ -205,7 +205,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             }
             finally
             {
-                Monitor.Exit(queue);
+                Monitor.Exit(item);
             }
         }
 
@@ -225,7 +225,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         /// <returns></returns>
         public bool Contains(object key)
         {
-            // Shown and Clear take only the list lock, not item locks.
+            // Contains and Clear take only the list lock, not item locks.
             lock (m_Cache.SyncRoot)
             {
                 if (m_Cache.Contains(key))

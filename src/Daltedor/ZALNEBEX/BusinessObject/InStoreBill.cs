@@ -244,12 +244,12 @@ namespace Daltedor.ZALNEBEX.BusinessObject
         /// <summary>
         /// 如果为Empty为null
         /// </summary>
-        /// <param name="m_value"></param>
+        /// <param name="value"></param>
         /// <returns></returns>
-        public static string StrValue(object m_value)
+        public static string StrValue(object value)
         {
             // Non-string values also give null, because "as string" yields null for them.
-            string result = m_value as string;
+            string result = value as string;
             if (result == null || result == string.Empty)
             {
                 result = null;
@@ -324,8 +324,8 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             // Finds the enum field whose name matches the value's text and joins all its
             // Description attributes, e.g. a value with Description "现金" returns "现金"; returns an
             // empty string when the field has no Description.
-            Type m1 = mode.GetType();
-            FieldInfo[] objInfo = m1.GetFields();
+            Type enumType = mode.GetType();
+            FieldInfo[] objInfo = enumType.GetFields();
             FieldInfo fd = null;
             for (int i = 0; i < objInfo.Length; i++)
             {
