@@ -37,9 +37,8 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             tb.Columns.Add(new DataColumn("BlanceID", typeof(string)));
             tb.Columns.Add(new DataColumn("Name", typeof(string)));
             tb.Columns.Add(new DataColumn("TotalMoney", typeof(decimal)));
-            foreach (object info in lstInfo.Values)
+            foreach (StatisticsInfo item in lstInfo.Values)
             {
-                StatisticsInfo item = info as StatisticsInfo;
                 DataRow row = tb.NewRow();
                 // ID carries the credit account, while BlanceID carries the balance type ID.
                 row["ID"] = item.CreditAccid;
@@ -305,8 +304,7 @@ namespace Daltedor.ZALNEBEX.BusinessObject
             {
                 DataRow row = dt.NewRow();
                 row["InvoiceTypeTrack"] = item.InvoiceTypeTrackName;
-                string strFormat = "0000000000";
-                strFormat = Common.FormatString(strFormat, item.NumLength);
+                string strFormat = Common.FormatString("0000000000", item.NumLength);
                 // A custom pattern of '0's pads with leading zeros, e.g. 42 with "000000" gives
                 // "000042".
                 row["InvoiceBeginNO"] = item.BeginNO.ToString(strFormat);
